@@ -1,0 +1,54 @@
+using GoogleMobileAds.Api;
+using System.Collections;
+using UnityEngine;
+
+public class Reklam : MonoBehaviour
+{
+    private InterstitialAd reklamObjesi;
+    public int reklam;
+    private bool gosterimBasladi;
+
+
+    // Use this for initialization
+    static public int degisken = 0;
+    void Start()
+    {
+        degisken = degisken + 1;
+        reklamObjesi = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
+        // Reloads after each close so the object is ready again.
+        reklamObjesi.AdClosed += YeniReklamAl;
+        YeniReklamAl(null, null);
+          
+    }
+
+    
+ 
+    void Update()
+    {
+        reklam = PlayerPrefs.GetInt("reklam");
+        // degisken is static, so it counts starts across every Reklam instance and scene load; the
+        // ad shows only when it is exactly 4, never again after 5.
+        if (Reklam.degisken == 4 && !gosterimBasladi)
+        {
+            // Set before starting the coroutine so Update does not start a second one next frame.
+            gosterimBasladi = true;
+            StartCoroutine(ReklamiGoster());
+        }
+    }
+
+    private IEnumerator ReklamiGoster()
+    {
+        while (!reklamObjesi.IsLoaded())
+        {
+            yield return null;
+        }
+        reklamObjesi.Show();
+
+    }
+
+    public void YeniReklamAl(object sender, System.EventArgs args)
+    {
+        AdRequest istek = new AdRequest.Builder().Build();
+        reklamObjesi.LoadAd(istek);
+    }
+}
