@@ -14,9 +14,6 @@ public class Reklam : MonoBehaviour
     void Start()
     {
         degisken = degisken + 1;
-        reklamObjesi = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
-        // Reloads after each close so the object is ready again.
-        reklamObjesi.AdClosed += YeniReklamAl;
         YeniReklamAl(null, null);
           
     }
@@ -48,7 +45,16 @@ public class Reklam : MonoBehaviour
 
     public void YeniReklamAl(object sender, System.EventArgs args)
     {
+        reklamObjesi?.Destroy();
+        reklamObjesi = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
+        // A shown ad is single-use, so each close makes a new one.
+        reklamObjesi.AdClosed += YeniReklamAl;
         AdRequest istek = new AdRequest.Builder().Build();
         reklamObjesi.LoadAd(istek);
+    }
+
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plugin: ads load at once; a shown ad closes at once.
+// Stand-in for the Google Mobile Ads plugin: ads load at once; a shown ad closes at once and loads no more.
 namespace GoogleMobileAds.Api;
 
 public class AdRequest
@@ -11,18 +11,18 @@ public class AdRequest
 
 public class InterstitialAd
 {
-    private bool loaded;
+    private bool? loaded;
     public event EventHandler AdClosed;
 
     public InterstitialAd(string adUnitId) { }
 
     public void LoadAd(AdRequest request)
     {
-        loaded = true;
-        Console.WriteLine("load");
+        loaded ??= true;
+        Console.WriteLine(loaded.Value ? "load" : "spent");
     }
 
-    public bool IsLoaded() => loaded;
+    public bool IsLoaded() => loaded == true;
 
     public void Show()
     {
@@ -30,4 +30,6 @@ public class InterstitialAd
         loaded = false;
         AdClosed?.Invoke(this, EventArgs.Empty);
     }
+
+    public void Destroy() => Console.WriteLine("destroy");
 }

@@ -6,16 +6,14 @@ namespace UnityEngine;
 
 public class MonoBehaviour
 {
-    // Start once, then Update once a frame.
     public void Run(int frames)
     {
-        for (int i = -1; i < frames; i++)
+        for (int i = -1; i <= frames; i++)
         {
-            GetType().GetMethod(i < 0 ? "Start" : "Update", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            GetType().GetMethod(i < 0 ? "Start" : i < frames ? "Update" : "OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
         }
     }
 
-    // Runs through at once, as ads here load at once.
     public void StartCoroutine(IEnumerator routine)
     {
         while (routine.MoveNext())
@@ -24,7 +22,6 @@ public class MonoBehaviour
     }
 }
 
-// Kept in memory; 0 when nothing is saved.
 public static class PlayerPrefs
 {
     private static readonly Dictionary<string, int> values = new();

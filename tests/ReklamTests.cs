@@ -13,7 +13,7 @@ public class ReklamTests
             last = new Reklam();
             last.Run(2);
         }
-        Assert.AreEqual("load load load load show load load ", output.ToString().ReplaceLineEndings(" "));
+        Assert.AreEqual("load destroy load destroy load destroy load show destroy load destroy load destroy ", output.ToString().ReplaceLineEndings(" "));
         Assert.AreEqual(7, last.reklam);
     }
 }
