@@ -25,7 +25,7 @@ public class Reklam : MonoBehaviour
         reklam = PlayerPrefs.GetInt("reklam");
         // degisken is static, so it counts starts across every Reklam instance and scene load; the
         // ad shows only when it is exactly 4, never again after 5.
-        if (Reklam.degisken == 4 && !gosterimBasladi)
+        if (degisken == 4 && !gosterimBasladi)
         {
             // Set before starting the coroutine so Update does not start a second one next frame.
             gosterimBasladi = true;
