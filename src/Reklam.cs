@@ -10,10 +10,10 @@ public class Reklam : MonoBehaviour
 
 
     // Use this for initialization
-    static public int degisken = 0;
+    static public int baslatmaSayisi = 0;
     void Start()
     {
-        degisken = degisken + 1;
+        baslatmaSayisi = baslatmaSayisi + 1;
         YeniReklamAl(null, null);
           
     }
@@ -23,9 +23,9 @@ public class Reklam : MonoBehaviour
     void Update()
     {
         reklam = PlayerPrefs.GetInt("reklam");
-        // degisken is static, so it counts starts across every Reklam instance and scene load; the
+        // baslatmaSayisi is static, so it counts starts across every Reklam instance and scene load; the
         // ad shows only when it is exactly 4, never again after 5.
-        if (degisken == 4 && !gosterimBasladi)
+        if (baslatmaSayisi == 4 && !gosterimBasladi)
         {
             // Set before starting the coroutine so Update does not start a second one next frame.
             gosterimBasladi = true;
